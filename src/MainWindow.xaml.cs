@@ -642,7 +642,8 @@ namespace PythonIDE
             int index = -1;
             bool shift = ((Keyboard.Modifiers & ModifierKeys.Shift) != 0);
             if (shift) tabcontrol.Items.Clear();
-            if (!isLoadedinTabControl(filename))
+            // An unnamed tab has no path to compare, so New always opens one more.
+            if (filename.Length == 0 || !isLoadedinTabControl(filename))
             {
                 insertFile2TabControl(filename);
                 // The new tab is always appended, so its index is Count-1. For example, with two
@@ -834,7 +835,7 @@ namespace PythonIDE
             fd.Filter = "Python-Files (*.py)|*.py|All files (*.*)|*.*";
             fd.FilterIndex = 1;
             fd.DefaultExt = ".py";
-            fd.InitialDirectory = singvar.PythonPath;
+            fd.InitialDirectory = singvar.LastPath;
             fd.Multiselect = true;
             fd.RestoreDirectory = true;
             fd.Title = "Open file(s)";
@@ -889,7 +890,7 @@ namespace PythonIDE
             svd.Filter = "Python files (*.py)|*.py|All files (*.*)|*.*";
             svd.FilterIndex = 1;
             svd.DefaultExt = ".py";
-            svd.InitialDirectory = singvar.PythonPath;
+            svd.InitialDirectory = singvar.LastPath;
             if (edit != null && edit.Filename.Length > 0)
             {
                 svd.FileName = edit.Filename;
@@ -932,6 +933,10 @@ namespace PythonIDE
         private void RedoExecuted(object sender, ExecutedRoutedEventArgs e)
         {
             MyTextBox edit = getActiveEditor();
+            if (edit != null)
+            {
+                edit.redoClick();
+            }
         }
 
         private void CopyExecuted(object sender, ExecutedRoutedEventArgs e)
@@ -993,8 +998,13 @@ namespace PythonIDE
                             if (res == MessageBoxResult.Cancel) return;
                             else if (res == MessageBoxResult.Yes)
                             {
-                                if (edit.Filename != null) edit.saveFile();
-                                else SaveAsExecuted(null, null);
+                                if (edit.Filename.Length > 0) edit.saveFile();
+                                else
+                                {
+                                    // Save as works on the selected tab.
+                                    tabcontrol.SelectedIndex = idx;
+                                    SaveAsExecuted(null, null);
+                                }
                             }
                             tabcontrol.Items.RemoveAt(idx);
                         }

@@ -43,6 +43,7 @@ namespace PythonIDE
             closableTabHeader.button_close.MouseEnter += new System.Windows.Input.MouseEventHandler(button_close_MouseEnter);
             closableTabHeader.button_close.MouseLeave += new System.Windows.Input.MouseEventHandler(button_close_MouseLeave);
             closableTabHeader.button_close.Click += new System.Windows.RoutedEventHandler(button_close_Click);
+            closableTabHeader.label_TabTitle.SizeChanged += new SizeChangedEventHandler(label_TabTitle_SizeChanged);
 
         }
 

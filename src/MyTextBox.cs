@@ -97,10 +97,13 @@ namespace PythonIDE
         /// <summary>
         /// If the file already exists it is first copied to the same name with "~" before the
         /// extension, overwriting any older backup: "a.py" gives "a.~py". The text is trimmed
-        /// before writing, so leading and trailing blank lines and spaces are not saved.
+        /// before writing, so leading and trailing blank lines and spaces are not saved. Without a
+        /// filename nothing is written and Modified stays set.
         /// </summary>
         public void saveFile()
         {
+            if (filename.Length == 0)
+                return;
             if (File.Exists(filename))
             {
                 string ext = Basis.getFilenameExt(filename);
@@ -236,8 +239,13 @@ namespace PythonIDE
             parent.editorIsModfied();
         }
 
+        /// <summary>
+        /// The editor of a newly selected tab is not shown yet, so the focus is set once it is
+        /// loaded.
+        /// </summary>
         public void setFocus()
         {
+            Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new EventHandler(dispatcherTimer_Tick), this, EventArgs.Empty);
         }
 
         private void dispatcherTimer_Tick(object sender, EventArgs e)
