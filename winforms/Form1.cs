@@ -94,6 +94,17 @@ namespace PythonIDE
             setEnabled(n > 0);
         }
 
+        /// <summary>
+        /// Stores the bounds that Form1_Load restores on the next start.
+        /// </summary>
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Basis.WriteRegInt(ConstantsVariablen.C_REG_ADR, "Main_Top", this.Top);
+            Basis.WriteRegInt(ConstantsVariablen.C_REG_ADR, "Main_Left", this.Left);
+            Basis.WriteRegInt(ConstantsVariablen.C_REG_ADR, "Main_Width", this.Width);
+            Basis.WriteRegInt(ConstantsVariablen.C_REG_ADR, "Main_Height", this.Height);
+        }
+
         private void setEnabled(bool enabled)
         {
             bnSave.Enabled = enabled;
@@ -482,9 +493,13 @@ namespace PythonIDE
             LayoutMdi(MdiLayout.TileHorizontal);
         }
 
+        /// <summary>
+        /// Each editor still asks about unsaved changes; one kept open by Cancel stays.
+        /// </summary>
         private void mnCloseAll_Click(object sender, EventArgs e)
         {
-
+            foreach (Form child in MdiChildren)
+                child.Close();
         }
 
         private void mnArrangeIcons_Click(object sender, EventArgs e)
@@ -1181,6 +1196,7 @@ namespace PythonIDE
             this.Name = "Form1";
             this.Text = "Python-IDE";
             this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosed += new FormClosedEventHandler(this.Form1_FormClosed);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.toolStrip.ResumeLayout(false);
