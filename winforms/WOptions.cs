@@ -25,7 +25,7 @@ namespace PythonIDE
             MinimizeBox = false;
             MaximizeBox = false;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
 
             lSample.Text = "print('Hallo Python')";
             lSample.Font = new Font("Courier New", 11);

@@ -16,7 +16,7 @@ namespace PythonIDE
             MinimizeBox = false;
             MaximizeBox = false;
             ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
 
             Label lName = new Label();
             lName.Text = "Python-IDE";
