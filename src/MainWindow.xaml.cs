@@ -743,8 +743,9 @@ namespace PythonIDE
         /// <summary>
         /// Without withCMD, the script file itself is started, so Windows uses whatever program is
         /// registered for the extension. With withCMD, cmd.exe gets "/k" followed by the path, so
-        /// the console stays open after the script ends. The path is passed unquoted. The working
-        /// directory is the script's folder in both cases.
+        /// the console stays open after the script ends. The path gets an extra pair of quotes,
+        /// because cmd strips the outermost ones, so a path with spaces stays in one piece. The
+        /// working directory is the script's folder in both cases.
         /// </summary>
         internal void startPython(string filename, bool withCMD)
         {
@@ -752,7 +753,7 @@ namespace PythonIDE
             if (withCMD)
             {
                 p.StartInfo.FileName = "cmd.exe";
-                p.StartInfo.Arguments = "/k " + filename;
+                p.StartInfo.Arguments = "/k \"\"" + filename + "\"\"";
             }
             else
             {
@@ -765,7 +766,7 @@ namespace PythonIDE
 
         /// <summary>
         /// Closes the selected tab after asking about unsaved changes. Cancel keeps the tab. Yes
-        /// saves to the current name, and No discards the changes.
+        /// saves as Save does (an unnamed tab through Save as), and No discards the changes.
         /// </summary>
         private void CloseRegisterExecuted(object sender, ExecutedRoutedEventArgs e)
         {
@@ -778,7 +779,7 @@ namespace PythonIDE
                 {
                     MessageBoxResult res = Basis.readYesNoCancel("Save the changes?", "Close the programm");
                     if (res == MessageBoxResult.Cancel) return;
-                    else if (res == MessageBoxResult.Yes) edit.saveFile();
+                    else if (res == MessageBoxResult.Yes) SaveExecuted(null, null);
                 }
                 tabcontrol.Items.RemoveAt(index);
             }
@@ -1751,7 +1752,12 @@ namespace PythonIDE
                 {
                     MessageBoxResult res = Basis.readYesNoCancel("Save the changes?", "Close the programm");
                     if (res == MessageBoxResult.No) continue;
-                    else if (res == MessageBoxResult.Yes) edit.saveFile();
+                    else if (res == MessageBoxResult.Yes)
+                    {
+                        // Save works on the selected tab.
+                        tabcontrol.SelectedItem = tItem;
+                        SaveExecuted(null, null);
+                    }
                     else if (res == MessageBoxResult.Cancel) e.Cancel = true;
                 }
             }

@@ -652,11 +652,11 @@ namespace PythonIDE.ColorText
             {
                 e.Handled = true;
                 // Page down moves by one page less one row, keeping one row of overlap; near the
-                // end it clamps so the last page is full.
+                // end it clamps so the last page is full, or to row 1 for a short text.
                 if ((actualRow + numberOfRows + numberOfRows - 1) <= lines.Length)
                     actualRow += numberOfRows - 1;
                 else
-                    actualRow = lines.Length - numberOfRows + 1;
+                    actualRow = Math.Max(1, lines.Length - numberOfRows + 1);
                 this.InvalidateVisual();
             }
             if (Keyboard.IsKeyDown(Key.PageUp))
@@ -679,9 +679,9 @@ namespace PythonIDE.ColorText
             if (Keyboard.IsKeyDown(Key.End))
             {
                 e.Handled = true;
-                // Shows the last full page; this can be below 1 for short texts, as with page
-                // down.
-                actualRow = lines.Length - numberOfRows + 1;
+                // Shows the last full page; a text shorter than the window is shown from row 1,
+                // as with page down.
+                actualRow = Math.Max(1, lines.Length - numberOfRows + 1);
                 this.InvalidateVisual();
             }
 		}
@@ -711,12 +711,10 @@ namespace PythonIDE.ColorText
             if (startrow > 0)
             {
                 if (startrow > (lines.Length - numberOfRows + 1))
-                    actualRow = lines.Length - numberOfRows + 1;
+                    actualRow = Math.Max(1, lines.Length - numberOfRows + 1);
                 else
-                {
                     actualRow = startrow;
-                    this.InvalidateVisual();
-                }
+                this.InvalidateVisual();
             }
             return actualRow;
         }
@@ -768,8 +766,7 @@ namespace PythonIDE.ColorText
             double y = 0;
             this.numberOfRows = (int)(this.ActualHeight / rowHeight);
             parentColorText.setNumberofRows(lines.Length, numberOfRows);
-            // Also guards gesamtliste[i - 1] against a negative index after page down or End on a
-            // short text.
+            // Guards gesamtliste[i - 1] against a negative index.
             if (actualRow < 1)
                 return;
             for (int i = actualRow; i <= gesamtliste.Count; i++)
