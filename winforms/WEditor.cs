@@ -323,8 +323,9 @@ namespace PythonIDE
         #endregion
 
         /// <summary>
-        /// Yes saves before the form closes, and Cancel keeps it open through e.Cancel. The parent
-        /// is told about the close after the dialog in every case.
+        /// Yes saves before the form closes, an unnamed file after asking for a name; Cancel, here
+        /// or in that dialog, keeps it open through e.Cancel. The parent is told about the close
+        /// only when it goes ahead.
         /// </summary>
         private void WEditor_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -333,13 +334,25 @@ namespace PythonIDE
                 DialogResult dr = Basis.readYesNoCancel("Sollen die Änderungen gespeichert werden?\r\nDateiname: " + _filename, "Programm beenden");
                 switch (dr)
                 {
-                    case DialogResult.Yes: saveFile(); break;
+                    case DialogResult.Yes:
+                        if (_filename.Equals(""))
+                        {
+                            SaveFileDialog dialog = new SaveFileDialog();
+                            dialog.InitialDirectory = ConstantsVariablen.WorkingDir;
+                            dialog.Filter = "Pythondateien (*.py)|*.py|Alle Dateien (*.*)|*.*";
+                            if (dialog.ShowDialog(this) == DialogResult.OK)
+                                Filename = dialog.FileName;
+                            else
+                                e.Cancel = true;
+                        }
+                        saveFile(); break;
                     case DialogResult.No: break;
                     case DialogResult.Cancel: e.Cancel = true; break;
                 }
             }
             // The parent is notified here so it can drop its reference to this window.
-            this.parent.CloseWindow( this );
+            if (!e.Cancel)
+                this.parent.CloseWindow( this );
 
         }
 
@@ -347,8 +360,8 @@ namespace PythonIDE
 
         void insertText(String text)
         {
-            Clipboard.SetDataObject(text);
-            editor.Paste();
+            // Replaces the selection as Paste does, without touching the user's clipboard.
+            editor.Paste(text);
             // The file is marked as changed, so closing or loading asks whether to save.
             editor.Modified = true;
         }
@@ -559,12 +572,12 @@ namespace PythonIDE
 
         private void mnFunktionInt_Click(object sender, EventArgs e)
         {
-            insertText("\tdef fktname(value):\r\n\t\tprint(value)\r\n\treturn value+1");
+            insertText("\tdef fktname(value):\r\n\t\tprint(value)\r\n\t\treturn value+1");
         }
 
         private void mnFunktionTuple_Click(object sender, EventArgs e)
         {
-            insertText( "def fktname(value):\r\n\t\tprint(param)\r\n\t# Abfrage: t[0], t[1]\r\n\treturn (value+1, value+2)");
+            insertText( "def fktname(value):\r\n\tprint(value)\r\n\t# Abfrage: t[0], t[1]\r\n\treturn (value+1, value+2)");
         }
         #endregion
 
@@ -574,7 +587,7 @@ namespace PythonIDE
         {
             // This sample is inserted from the caret position without leading indentation, so it
             // fits at top level.
-            insertText("# einfache Liste\r\nliste = [1,2,13,13,35,6,7,8,9]\r\nprint(\"Ausgabe mit foreach:\")\r\nfor item in liste:\r\n\tprint(item)\r\nprint()\r\nprint(\"Ausgabe mit for range:\")\r\nfor i in range(0,len(liste),1):\r\n\tprint( liste[i] )\r\nMethoden\r\n# Anzahl der Elemente in der Liste: len(liste) \r\n# Min-Element: min(liste) \r\n# Max-Element: max(liste) \r\n# Suche 6: liste.count(6) \r\n# Position von 13: liste.index(13) \r\n# insert: liste.insert(42,1)\r\n# liste.reverse()\r\n");
+            insertText("# einfache Liste\r\nliste = [1,2,13,13,35,6,7,8,9]\r\nprint(\"Ausgabe mit foreach:\")\r\nfor item in liste:\r\n\tprint(item)\r\nprint()\r\nprint(\"Ausgabe mit for range:\")\r\nfor i in range(0,len(liste),1):\r\n\tprint( liste[i] )\r\n# Methoden\r\n# Anzahl der Elemente in der Liste: len(liste) \r\n# Min-Element: min(liste) \r\n# Max-Element: max(liste) \r\n# Suche 6: liste.count(6) \r\n# Position von 13: liste.index(13) \r\n# insert: liste.insert(42,1)\r\n# liste.reverse()\r\n");
         }
 
         private void mnDict1_Click(object sender, EventArgs e)
@@ -868,7 +881,7 @@ namespace PythonIDE
 
         private void mnUISaveDialog_Click(object sender, EventArgs e)
         {
-            insertText("\t\tfilename = filedialog.asksaveasfilename(initialfile=\"Beispiel.py\", \r\n\t\t\t title=\"Dateien laden\", \r\n\t\t\t initialdir=\"D:\\Python\\\",\r\n\t\t\t filetypes=( (\"Pythondateien\",\".py\" ),(\"Alle Dateien\",\"*.*\" ) ) )\r\n\t\tif filename:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",filename)   \r\n\t\telse:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",\"Abbruch\")\r\n");
+            insertText("\t\tfilename = filedialog.asksaveasfilename(initialfile=\"Beispiel.py\", \r\n\t\t\t title=\"Dateien laden\", \r\n\t\t\t initialdir=\"D:/Python\",\r\n\t\t\t filetypes=( (\"Pythondateien\",\".py\" ),(\"Alle Dateien\",\"*.*\" ) ) )\r\n\t\tif filename:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",filename)   \r\n\t\telse:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",\"Abbruch\")\r\n");
         }
 
         private void mnAbs_Click(object sender, EventArgs e)
@@ -903,12 +916,12 @@ namespace PythonIDE
 
         private void mnLogxbase_Click(object sender, EventArgs e)
         {
-            insertText("\t\tvar1 = math.log(100,10)\t ==> 2\r\n");
+            insertText("\t\tvar1 = math.log(100,10)\t# ==> 2\r\n");
         }
 
         private void mnLn_Click(object sender, EventArgs e)
         {
-            insertText("\t\tvar1 = math.log(11)\t  ln(11) ==> 2.3978952727983707\r\n");
+            insertText("\t\tvar1 = math.log(11)\t  # ln(11) ==> 2.3978952727983707\r\n");
         }
 
         private void mnSqrt_Click(object sender, EventArgs e)
@@ -918,17 +931,17 @@ namespace PythonIDE
 
         private void mnFloor_Click(object sender, EventArgs e)
         {
-            insertText("\t\tvar1 = math.floor(-12.2)\t  => -13\r\n\t\tvar1 = math.floor(12.2)\t  => 12\r\n");
+            insertText("\t\tvar1 = math.floor(-12.2)\t  # => -13\r\n\t\tvar1 = math.floor(12.2)\t  # => 12\r\n");
         }
 
         private void mnTrunc_Click(object sender, EventArgs e)
         {
-            insertText("\t\tvar1 = math.floor(-12.2)\t  => -12\r\n\t\tvar1 = math.floor(12.2)\t  => 12\r\n");
+            insertText("\t\tvar1 = math.trunc(-12.2)\t  # => -12\r\n\t\tvar1 = math.trunc(12.2)\t  # => 12\r\n");
         }
 
         private void mnRound_Click(object sender, EventArgs e)
         {
-            insertText("\t\tvar1 = round(12.2)\t  => 12\r\n\t\tvar1 = round(12.5)\t  => 12\r\n\t\tvar1 = round(12.6)\t  => 13\r\n\t\tvar1 = round(12.66,1)\t  => 12.7\r\n");
+            insertText("\t\tvar1 = round(12.2)\t  # => 12\r\n\t\tvar1 = round(12.5)\t  # => 12\r\n\t\tvar1 = round(12.6)\t  # => 13\r\n\t\tvar1 = round(12.66,1)\t  # => 12.7\r\n");
         }
 
         private void mnUIForeground_Click(object sender, EventArgs e)
@@ -956,7 +969,7 @@ namespace PythonIDE
         /// </summary>
         private void justifyAusrichtungToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            insertText("\t\tuiElement.config(justify=\"tkinter.LEFT\")\t# LEFT, RIGHT, or CENTER\r\n");
+            insertText("\t\tuiElement.config(justify=tkinter.LEFT)\t# LEFT, RIGHT, or CENTER\r\n");
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using PythonIDE;
@@ -145,6 +146,7 @@ namespace PythonIDE.WinForms.Tests
             click(f, "mnCloseAll_Click");
 
             Assert.Same(b, Assert.Single(f.MdiChildren));
+            Assert.True(field<ToolStripMenuItem>(f, "mnSave").Enabled);
         }
 
         [Fact]
@@ -219,6 +221,34 @@ namespace PythonIDE.WinForms.Tests
 
             Assert.Empty(f.MdiChildren);
             Assert.Equal("x = 1", File.ReadAllText(Path.Combine(dir, "a.py")));
+        }
+
+        [Fact]
+        public void ClosingAnUnnamedEditorWithYesAsksForTheName()
+        {
+            Form1 f = start();
+            click(f, "mnNew_Click");
+            WEditor w = (WEditor)f.ActiveMdiChild;
+            editorOf(w).Text = "x = 1";
+            editorOf(w).Modified = true;
+            answerMessageBox(DialogResult.Yes);
+            answer("DialogForm", d => d.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick());
+            w.Close();
+            Application.DoEvents();
+            Assert.Same(w, Assert.Single(f.MdiChildren));
+
+            string filename = Path.Combine(dir, "new.py");
+            answerMessageBox(DialogResult.Yes);
+            answer("DialogForm", d =>
+            {
+                d.Controls.OfType<ComboBox>().ElementAt(1).Text = filename;
+                d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            });
+            w.Close();
+            Application.DoEvents();
+
+            Assert.Empty(f.MdiChildren);
+            Assert.Equal("x = 1", File.ReadAllText(filename));
         }
 
         [Fact]
