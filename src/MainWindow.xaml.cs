@@ -779,7 +779,12 @@ namespace PythonIDE
                 {
                     MessageBoxResult res = Basis.readYesNoCancel("Save the changes?", "Close the programm");
                     if (res == MessageBoxResult.Cancel) return;
-                    else if (res == MessageBoxResult.Yes) SaveExecuted(null, null);
+                    else if (res == MessageBoxResult.Yes)
+                    {
+                        SaveExecuted(null, null);
+                        // A cancelled Save as leaves the text unsaved, so the tab stays.
+                        if (edit.Modified) return;
+                    }
                 }
                 tabcontrol.Items.RemoveAt(index);
             }
@@ -1002,9 +1007,11 @@ namespace PythonIDE
                                 if (edit.Filename.Length > 0) edit.saveFile();
                                 else
                                 {
-                                    // Save as works on the selected tab.
+                                    // Save as works on the selected tab; cancelling it keeps the
+                                    // tab.
                                     tabcontrol.SelectedIndex = idx;
                                     SaveAsExecuted(null, null);
+                                    if (edit.Modified) return;
                                 }
                             }
                             tabcontrol.Items.RemoveAt(idx);
@@ -1266,12 +1273,12 @@ namespace PythonIDE
 
         private void mnPythonFunction_LogxBase_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tvar1 = math.log(100,10)\t ==> 2\r\n");
+            insertText("\t\tvar1 = math.log(100,10)\t# ==> 2\r\n");
         }
 
         private void mnPythonFunction_Ln_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tvar1 = math.log(11)\t  ln(11) ==> 2.3978952727983707\r\n");
+            insertText("\t\tvar1 = math.log(11)\t  # ln(11) ==> 2.3978952727983707\r\n");
         }
 
         private void mnPythonFunction_Sqrt_Click(object sender, RoutedEventArgs e)
@@ -1281,17 +1288,17 @@ namespace PythonIDE
 
         private void mnPythonFunction_Floor_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tvar1 = math.floor(-12.2)\t  => -13\r\n\t\tvar1 = math.floor(12.2)\t  => 12\r\n");
+            insertText("\t\tvar1 = math.floor(-12.2)\t  # => -13\r\n\t\tvar1 = math.floor(12.2)\t  # => 12\r\n");
         }
 
         private void mnPythonFunction_Trunc_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tvar1 = math.floor(-12.2)\t  => -12\r\n\t\tvar1 = math.floor(12.2)\t  => 12\r\n");
+            insertText("\t\tvar1 = math.trunc(-12.2)\t  # => -12\r\n\t\tvar1 = math.trunc(12.2)\t  # => 12\r\n");
         }
 
         private void mnPythonFunction_Round_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tvar1 = round(12.2)\t  => 12\r\n\t\tvar1 = round(12.5)\t  => 12\r\n\t\tvar1 = round(12.6)\t  => 13\r\n\t\tvar1 = round(12.66,1)\t  => 12.7\r\n");
+            insertText("\t\tvar1 = round(12.2)\t  # => 12\r\n\t\tvar1 = round(12.5)\t  # => 12\r\n\t\tvar1 = round(12.6)\t  # => 13\r\n\t\tvar1 = round(12.66,1)\t  # => 12.7\r\n");
         }
 
         private void mnPython_Function_Click(object sender, RoutedEventArgs e)
@@ -1301,17 +1308,17 @@ namespace PythonIDE
 
         private void mnPython_IntFunction_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\tdef fktname(value):\r\n\t\tprint(value)\r\n\treturn value+1");
+            insertText("\tdef fktname(value):\r\n\t\tprint(value)\r\n\t\treturn value+1");
         }
 
         private void mnPython_TupleFunction_Click(object sender, RoutedEventArgs e)
         {
-            insertText("def fktname(value):\r\n\t\tprint(param)\r\n\t# Abfrage: t[0], t[1]\r\n\treturn (value+1, value+2)");
+            insertText("def fktname(value):\r\n\tprint(value)\r\n\t# Abfrage: t[0], t[1]\r\n\treturn (value+1, value+2)");
         }
 
         private void mnPython_list_Click(object sender, RoutedEventArgs e)
         {
-            insertText("# einfache Liste\r\nliste = [1,2,13,13,35,6,7,8,9]\r\nprint(\"Ausgabe mit foreach:\")\r\nfor item in liste:\r\n\tprint(item)\r\nprint()\r\nprint(\"Ausgabe mit for range:\")\r\nfor i in range(0,len(liste),1):\r\n\tprint( liste[i] )\r\nMethoden\r\n# Anzahl der Elemente in der Liste: len(liste) \r\n# Min-Element: min(liste) \r\n# Max-Element: max(liste) \r\n# Suche 6: liste.count(6) \r\n# Position von 13: liste.index(13) \r\n# insert: liste.insert(42,1)\r\n# liste.reverse()\r\n");
+            insertText("# einfache Liste\r\nliste = [1,2,13,13,35,6,7,8,9]\r\nprint(\"Ausgabe mit foreach:\")\r\nfor item in liste:\r\n\tprint(item)\r\nprint()\r\nprint(\"Ausgabe mit for range:\")\r\nfor i in range(0,len(liste),1):\r\n\tprint( liste[i] )\r\n# Methoden\r\n# Anzahl der Elemente in der Liste: len(liste) \r\n# Min-Element: min(liste) \r\n# Max-Element: max(liste) \r\n# Suche 6: liste.count(6) \r\n# Position von 13: liste.index(13) \r\n# insert: liste.insert(42,1)\r\n# liste.reverse()\r\n");
         }
 
         private void mnPython_Dict_Click(object sender, RoutedEventArgs e)
@@ -1481,7 +1488,7 @@ namespace PythonIDE
             if (ispack())
                 insertText("\t\tself.bnOk = tkinter.Button(self)\r\n\t\tself.bnOk[\"text\"] = \"Ok\"\r\n\t\tself.bnOk[\"command\"] = self.quit\r\n\t\tself.bnOk.pack(side=\"right\")\r\n");
             else
-                insertText("\t\tself.bnOk = tkinter.Button(root)\r\n\t\tself.bnOk[\"text\"] = \"Ok\"\r\n\t\tself.bnOk[\"command\"] = root.quit\r\n\t\tself.bnOk..grid(row=0, column=0, padx=\"10\",pady=\"10\")\r\n");
+                insertText("\t\tself.bnOk = tkinter.Button(root)\r\n\t\tself.bnOk[\"text\"] = \"Ok\"\r\n\t\tself.bnOk[\"command\"] = root.quit\r\n\t\tself.bnOk.grid(row=0, column=0, padx=\"10\",pady=\"10\")\r\n");
         }
 
         private void mnPython_TKinterRadioButton_Click(object sender, RoutedEventArgs e)
@@ -1607,7 +1614,7 @@ namespace PythonIDE
 
         private void mnPython_Justify_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tuiElement.config(justify=\"tkinter.LEFT\")\t# LEFT, RIGHT, or CENTER\r\n");
+            insertText("\t\tuiElement.config(justify=tkinter.LEFT)\t# LEFT, RIGHT, or CENTER\r\n");
         }
 
         private void mnPython_OkCancel_Click(object sender, RoutedEventArgs e)
@@ -1652,7 +1659,7 @@ namespace PythonIDE
 
         private void mnPython_SaveDialog_Click(object sender, RoutedEventArgs e)
         {
-            insertText("\t\tfilename = filedialog.asksaveasfilename(initialfile=\"Beispiel.py\", \r\n\t\t\t title=\"Dateien laden\", \r\n\t\t\t initialdir=\"D:\\Python\\\",\r\n\t\t\t filetypes=( (\"Pythondateien\",\".py\" ),(\"Alle Dateien\",\"*.*\" ) ) )\r\n\t\tif filename:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",filename)   \r\n\t\telse:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",\"Abbruch\")\r\n");
+            insertText("\t\tfilename = filedialog.asksaveasfilename(initialfile=\"Beispiel.py\", \r\n\t\t\t title=\"Dateien laden\", \r\n\t\t\t initialdir=\"D:/Python\",\r\n\t\t\t filetypes=( (\"Pythondateien\",\".py\" ),(\"Alle Dateien\",\"*.*\" ) ) )\r\n\t\tif filename:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",filename)   \r\n\t\telse:\r\n\t\t\tmessagebox.showinfo(\"Auswahl\",\"Abbruch\")\r\n");
         }
 
         /// <summary>
@@ -1754,9 +1761,10 @@ namespace PythonIDE
                     if (res == MessageBoxResult.No) continue;
                     else if (res == MessageBoxResult.Yes)
                     {
-                        // Save works on the selected tab.
+                        // Save works on the selected tab; a cancelled Save as cancels the close.
                         tabcontrol.SelectedItem = tItem;
                         SaveExecuted(null, null);
+                        if (edit.Modified) e.Cancel = true;
                     }
                     else if (res == MessageBoxResult.Cancel) e.Cancel = true;
                 }

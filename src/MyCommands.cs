@@ -106,9 +106,7 @@ namespace PythonIDE
 
             start = new RoutedUICommand("Start", "start", typeof(MyCommands));
             start.InputGestures.Add(new KeyGesture(Key.F5, ModifierKeys.None));
-            // Carries the same text and name as start, so only the Ctrl modifier on F5 and the
-            // property used tell the two apart.
-            startDebug = new RoutedUICommand("Start", "start", typeof(MyCommands));
+            startDebug = new RoutedUICommand("Start in command prompt", "startDebug", typeof(MyCommands));
             startDebug.InputGestures.Add(new KeyGesture(Key.F5, ModifierKeys.Control));
 
 

@@ -278,10 +278,13 @@ namespace PythonIDE
         }
         public void Paste()
         {
-            // Puts converted text back on the clipboard before pasting, so the clipboard itself
-            // afterwards holds the display character.
-            Clipboard.SetText(Clipboard.GetText().Replace("\t", Konst.C_TAB));
-            editor.Paste();
+            // Inserts the clipboard text with the display character for tabs, leaving the
+            // clipboard itself as it is; the caret goes behind the inserted text.
+            if (Clipboard.ContainsText())
+            {
+                editor.SelectedText = Clipboard.GetText().Replace("\t", Konst.C_TAB);
+                editor.CaretIndex = editor.SelectionStart + editor.SelectionLength;
+            }
             editor.Focus();
         }
         public void Cut()
@@ -366,6 +369,10 @@ namespace PythonIDE
         }
         public void searchAgain()
         {
+            // If the text got shorter since the last hit, IndexOf would throw on a start index
+            // past the end, so the search wraps to 0.
+            if (position > editor.Text.Length)
+                position = 0;
             int i;
             if (ignoreCase == true)
                 i = editor.Text.IndexOf(search, position, StringComparison.OrdinalIgnoreCase);

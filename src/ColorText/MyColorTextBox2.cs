@@ -112,6 +112,7 @@ namespace PythonIDE.ColorText
                 // Must follow the rowHeight update above, otherwise the row count uses the old
                 // font height.
                 this.numberOfRows = (int)(this.ActualHeight / rowHeight);
+                this.InvalidateVisual();
             }
             catch (Exception ex)
             {
@@ -364,6 +365,7 @@ namespace PythonIDE.ColorText
                             else
                             {
                                 string line1 = lineabschnitt.line;
+                                scriptColorstring = null;
                                 if (kommentarBlock)
                                 {
                                     pos = line1.IndexOf("*/");
@@ -398,7 +400,7 @@ namespace PythonIDE.ColorText
                                 }
                                 else
                                 {
-                                    pos = line1.IndexOf("//");
+                                    pos = line1.IndexOf("#");
                                     int pos2 = line1.IndexOf("/*");
                                     // When both markers occur, only the one that comes first
                                     // counts; the other is treated as part of the comment.
@@ -469,7 +471,7 @@ namespace PythonIDE.ColorText
                                                 la.isFertig = true;
                                                 la.setComment = true;
                                                 mylist.Insert(0, la);
-                                                rest = line1.Substring(0, pos - 1);
+                                                rest = line1.Substring(0, pos);
                                                 if (rest.Length > 0)
                                                 {
                                                     LineAbschnitt2 la2 = new LineAbschnitt2(rest);
@@ -490,7 +492,7 @@ namespace PythonIDE.ColorText
                                             mylist.Insert(0, la);
                                             if (pos > 0)
                                             {
-                                                rest = line1.Substring(0, pos - 1);
+                                                rest = line1.Substring(0, pos);
                                                 if (rest.Length > 0)
                                                 {
                                                     LineAbschnitt2 la2 = new LineAbschnitt2(rest);
@@ -506,9 +508,8 @@ namespace PythonIDE.ColorText
                                         // and "10".
                                         foreach (char c in line1)
                                         {
-                                            // scriptColorstring stays set across queue pieces, so
-                                            // runs of the same type can merge across comment
-                                            // boundaries.
+                                            // scriptColorstring is reset for every queue piece, so
+                                            // a run never merges across a comment.
                                             if (scriptColorstring == null)
                                             {
                                                 scriptColorstring = new ColorString();
@@ -816,9 +817,7 @@ namespace PythonIDE.ColorText
                     if (colorstring.colortyp == ColorTyp.space)
                     {
                        
-                        // Space runs are not drawn, only advanced. Three spaces advance by four
-                        // widths and four spaces by five, and runs longer than four spaces do not
-                        // advance at all.
+                        // Space runs are not drawn, only advanced by one width per space.
                         if (colorstring.sb.ToString().Equals(" "))
                         {
                             //dies sind die restlichen Zeichen am rechten Rand
@@ -837,13 +836,19 @@ namespace PythonIDE.ColorText
                         {
                             if ((ActualWidth - hpos) <= 0)
                                 break;
-                            hpos += (spacesize + spacesize + spacesize + spacesize);
+                            hpos += (spacesize + spacesize + spacesize);
                         }
                         else if (colorstring.sb.ToString().Equals("    "))
                         {
                             if ((ActualWidth - hpos) <= 0)
                                 break;
-                            hpos += (spacesize + spacesize + spacesize + spacesize + spacesize);
+                            hpos += (spacesize + spacesize + spacesize + spacesize);
+                        }
+                        else
+                        {
+                            if ((ActualWidth - hpos) <= 0)
+                                break;
+                            hpos += colorstring.sb.Length * spacesize;
                         }
                     }
                     else  //kein Space
