@@ -143,7 +143,6 @@ namespace PythonIDE
 
         public MyTextBox(Window windowsparent, IParentSetRowColumnModify parent, MyTabItem tabpage, string filename, int id)
         {
-            SingVar singvar = SingVar.getInstance();
             editor = new TextBox();
             editor.TextWrapping = TextWrapping.Wrap;
             editor.AcceptsReturn = true;
@@ -174,7 +173,7 @@ namespace PythonIDE
             else
             {
 
-                tabpage.Title = "noname";
+                tabpage.Title = SingVar.C_NONAME;
                 editor.Text = "#! /usr/bin/env python3\r\n# coding=utf8\r\n";
             }
 
@@ -183,7 +182,7 @@ namespace PythonIDE
             this.setColors();
             editor.PreviewKeyDown += editor_PreviewKeyDown;
 
-            editor.TextChanged += textBox1_TextChanged;
+            editor.TextChanged += editor_TextChanged;
 
         }
 
@@ -195,16 +194,9 @@ namespace PythonIDE
             {
                 e.Handled = true;
                 int caretindex = editor.CaretIndex;
-                int linenr = editor.GetLineIndexFromCharacterIndex(editor.CaretIndex) + 1;
-
-                int position = 0;
-                if (linenr > 0)
-                {
-                    position = editor.GetCharacterIndexFromLineIndex(linenr - 1);
-                }
                 // Assigning the whole Text resets the caret, so it is put back one past the
                 // inserted character.
-                editor.Text = editor.Text.Insert(caretindex, "⟶");
+                editor.Text = editor.Text.Insert(caretindex, Konst.C_TAB);
 
                 editor.CaretIndex = caretindex + 1;
                 modified = true;
@@ -232,7 +224,7 @@ namespace PythonIDE
 
         }
 
-        private void textBox1_TextChanged(object sender, TextChangedEventArgs e)
+        private void editor_TextChanged(object sender, TextChangedEventArgs e)
         {
             // Any change, including a programmatic one, flags the pane and tells the parent.
             modified = true;
@@ -245,10 +237,10 @@ namespace PythonIDE
         /// </summary>
         public void setFocus()
         {
-            Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new EventHandler(dispatcherTimer_Tick), this, EventArgs.Empty);
+            Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new EventHandler(focusEditor), this, EventArgs.Empty);
         }
 
-        private void dispatcherTimer_Tick(object sender, EventArgs e)
+        private void focusEditor(object sender, EventArgs e)
         {
             editor.Focus();
             setLineNummer();
@@ -271,7 +263,6 @@ namespace PythonIDE
         }
         public void Copy()
         {
-            string s = editor.SelectedText;
             // Converts the display character back to real tabs so other programs receive standard
             // text.
             Clipboard.SetText(editor.SelectedText.Replace(Konst.C_TAB, "\t"));
@@ -398,7 +389,6 @@ namespace PythonIDE
             int nr = 0;
             for (int i = 0; i < par.Length - 1; i++)
             {
-                string se = par[i];
                 if (rowindex < nr)
                 {
                     return i;
@@ -415,7 +405,7 @@ namespace PythonIDE
         public void setLineNummer()
         {
             int index = editor.CaretIndex;
-            int line;
+            int column;
             int start;
             int linenr = editor.GetLineIndexFromCharacterIndex(index) + 1;
             if (linenr <= 0)
@@ -427,9 +417,9 @@ namespace PythonIDE
                 start = editor.GetCharacterIndexFromLineIndex(linenr - 1);
 
             }
-            line = editor.SelectionStart - start + 1;
+            column = editor.SelectionStart - start + 1;
 
-            parent.setRowColumn(linenr, line);
+            parent.setRowColumn(linenr, column);
         }
         #endregion
 
