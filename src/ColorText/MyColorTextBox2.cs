@@ -46,10 +46,8 @@ namespace PythonIDE.ColorText
                 splitText();
                 this.MouseLeftButtonDown +=
                   new MouseButtonEventHandler(MyTextBoxMouseLeftButtonDown);
-                // These sizes are still zero before layout, so the fixed defaults below are used
-                // until setFontsize measures real ones.
-                var breite = this.ActualWidth;
-                var hoehe = this.ActualHeight;
+                // The control has no size before layout, so these fixed defaults are used until
+                // setFontsize measures real ones.
                 this.leftMargin = 47;
                 this.rowHeight = 15.86;
                 this.spacesize = 8.4;
@@ -91,23 +89,23 @@ namespace PythonIDE.ColorText
 
                 // The margin is sized for five digits although line numbers are drawn with the
                 // format "000"; the extra room keeps text clear of numbers above 999.
-                FormattedText FormattedText = new FormattedText("00000",
+                FormattedText formattedText = new FormattedText("00000",
                     CultureInfo.GetCultureInfo("DE-de"),
                     FlowDirection.LeftToRight,
                     typefaceLineNumber, fontsize, new SolidColorBrush(Colors.Black));
 
-                leftMargin = FormattedText.Width + 5;
+                leftMargin = formattedText.Width + 5;
                 // One row is as high as a line of the line-number font, so rows and numbers stay
                 // aligned.
-                rowHeight = FormattedText.Height;
+                rowHeight = formattedText.Height;
 
                 // The width of "m" serves as the width of every character, which only holds for a
                 // monospaced font such as Consolas.
-                FormattedText = new FormattedText("m",
+                formattedText = new FormattedText("m",
                     CultureInfo.GetCultureInfo("DE-de"),
                     FlowDirection.LeftToRight,
                     new Typeface(fontname), fontsize, new SolidColorBrush(Colors.Black));
-                spacesize = FormattedText.Width;
+                spacesize = formattedText.Width;
 
                 // Must follow the rowHeight update above, otherwise the row count uses the old
                 // font height.
@@ -278,12 +276,12 @@ namespace PythonIDE.ColorText
             public List<ColorString> colorstrings = new List<ColorString>();
         }
         //-------------------------------------------------
-        class LineAbschnitt2
+        class LineAbschnitt
         {
             /// <summary>
             /// An unprocessed piece of a line that still has to be scanned for comments and tokens.
             /// </summary>
-            public LineAbschnitt2(string line)
+            public LineAbschnitt(string line)
             {
                 this.line = line;
             }
@@ -291,7 +289,7 @@ namespace PythonIDE.ColorText
             /// A finished piece, an already built comment run that only has to be appended in
             /// order.
             /// </summary>
-            public LineAbschnitt2(ColorString colorstring)
+            public LineAbschnitt(ColorString colorstring)
             {
                 this.colorstring = colorstring;
             }
@@ -311,8 +309,8 @@ namespace PythonIDE.ColorText
             try
             {
                 gesamtliste.Clear();
-                String[] splitter2 = new String[1] { "\r\n" };
-                lines = editText.Split(splitter2, StringSplitOptions.None);
+                String[] splitter = new String[1] { "\r\n" };
+                lines = editText.Split(splitter, StringSplitOptions.None);
                 // Always true, so only the script branch below runs.
                 bool script = true;
                 bool kommentarBlock = false;
@@ -342,8 +340,8 @@ namespace PythonIDE.ColorText
                     int pos = 0;
                     if (script)
                     {
-                        var mylist = new List<LineAbschnitt2>();
-                        mylist.Add(new LineAbschnitt2(helpline));
+                        var mylist = new List<LineAbschnitt>();
+                        mylist.Add(new LineAbschnitt(helpline));
                         ColorString commentColorstring = null;
                         ColorString lineCommentColorstring = null;
                         ColorString scriptColorstring = null;
@@ -351,7 +349,7 @@ namespace PythonIDE.ColorText
                         // keeps its original left-to-right order.
                         while (mylist.Count > 0)
                         {
-                            LineAbschnitt2 lineabschnitt = mylist[0];
+                            LineAbschnitt lineabschnitt = mylist[0];
                             mylist.RemoveAt(0);
                             if (lineabschnitt.isFertig)
                             {
@@ -380,7 +378,7 @@ namespace PythonIDE.ColorText
                                         line2 = line1.Substring(pos + 2);
                                         if (line2.Trim().Length > 0)
                                         {
-                                            LineAbschnitt2 la = new LineAbschnitt2(line2);
+                                            LineAbschnitt la = new LineAbschnitt(line2);
                                             mylist.Insert(0, la);
                                         }
                                     }
@@ -440,14 +438,14 @@ namespace PythonIDE.ColorText
                                                 string rest = line1.Substring(pos2b + 2);
                                                 if (rest.Trim().Length > 0)
                                                 {
-                                                    LineAbschnitt2 la1 = new LineAbschnitt2(rest);
+                                                    LineAbschnitt la1 = new LineAbschnitt(rest);
                                                     mylist.Insert(0, la1);
                                                 }
                                                 rest = line1.Substring(pos, pos2b - pos + 2);
                                                 ColorString cs = new ColorString();
                                                 cs.colortyp = ColorTyp.comments;
                                                 cs.sb.Append(rest);
-                                                LineAbschnitt2 la = new LineAbschnitt2(cs);
+                                                LineAbschnitt la = new LineAbschnitt(cs);
                                                 la.isFertig = true;
                                                 la.setComment = false;
                                                 mylist.Insert(0, la);
@@ -456,7 +454,7 @@ namespace PythonIDE.ColorText
                                                     rest = line1.Substring(0, pos);
                                                     if (rest.Length > 0)
                                                     {
-                                                        LineAbschnitt2 la2 = new LineAbschnitt2(rest);
+                                                        LineAbschnitt la2 = new LineAbschnitt(rest);
                                                         mylist.Insert(0, la2);
                                                     }
                                                 }
@@ -467,14 +465,14 @@ namespace PythonIDE.ColorText
                                                 ColorString cs = new ColorString();
                                                 cs.colortyp = ColorTyp.comments;
                                                 cs.sb.Append(rest);
-                                                LineAbschnitt2 la = new LineAbschnitt2(cs);
+                                                LineAbschnitt la = new LineAbschnitt(cs);
                                                 la.isFertig = true;
                                                 la.setComment = true;
                                                 mylist.Insert(0, la);
                                                 rest = line1.Substring(0, pos);
                                                 if (rest.Length > 0)
                                                 {
-                                                    LineAbschnitt2 la2 = new LineAbschnitt2(rest);
+                                                    LineAbschnitt la2 = new LineAbschnitt(rest);
                                                     mylist.Insert(0, la2);
                                                 }
 
@@ -486,7 +484,7 @@ namespace PythonIDE.ColorText
                                             ColorString cs = new ColorString();
                                             cs.colortyp = ColorTyp.comments;
                                             cs.sb.Append(rest);
-                                            LineAbschnitt2 la = new LineAbschnitt2(cs);
+                                            LineAbschnitt la = new LineAbschnitt(cs);
                                             la.isFertig = true;
                                             la.setComment = true;
                                             mylist.Insert(0, la);
@@ -495,7 +493,7 @@ namespace PythonIDE.ColorText
                                                 rest = line1.Substring(0, pos);
                                                 if (rest.Length > 0)
                                                 {
-                                                    LineAbschnitt2 la2 = new LineAbschnitt2(rest);
+                                                    LineAbschnitt la2 = new LineAbschnitt(rest);
                                                     mylist.Insert(0, la2);
                                                 }
                                             }
@@ -600,29 +598,29 @@ namespace PythonIDE.ColorText
     public void colorChanged()
 		{
             backgroundColor = new SolidColorBrush(
-                Color.FromArgb((byte)255, (byte)SingVar.FontcolordialogBackgroundRed,
+                Color.FromArgb(255, (byte)SingVar.FontcolordialogBackgroundRed,
                 (byte)SingVar.FontcolordialogBackgroundGreen, (byte)SingVar.FontcolordialogBackgroundBlue));
 
             penLinenumber = new SolidColorBrush(
-                        Color.FromArgb((byte)255, (byte)SingVar.LineNumberColordialogForegroundRed,
+                        Color.FromArgb(255, (byte)SingVar.LineNumberColordialogForegroundRed,
                         (byte)SingVar.LineNumberColordialogForegroundGreen, (byte)SingVar.LineNumberColordialogForegroundBlue));
 
 
             brushHTML = new SolidColorBrush(
-                        Color.FromArgb((byte)255, (byte)SingVar.HtmlColordialogForegroundRed,
+                        Color.FromArgb(255, (byte)SingVar.HtmlColordialogForegroundRed,
                         (byte)SingVar.HtmlColordialogForegroundGreen, (byte)SingVar.HtmlColordialogForegroundBlue));
 
             brushNormalText = new SolidColorBrush(
-                        Color.FromArgb((byte)255, (byte)SingVar.NormalTextColordialogForegroundRed,
+                        Color.FromArgb(255, (byte)SingVar.NormalTextColordialogForegroundRed,
                         (byte)SingVar.NormalTextColordialogForegroundGreen, (byte)SingVar.NormalTextColordialogForegroundBlue));
 
 
             brushSpecialChars = new SolidColorBrush(
-                        Color.FromArgb((byte)255, (byte)SingVar.SpecialCharactersColordialogForegroundRed,
+                        Color.FromArgb(255, (byte)SingVar.SpecialCharactersColordialogForegroundRed,
                         (byte)SingVar.SpecialCharactersColordialogForegroundGreen, (byte)SingVar.SpecialCharactersColordialogForegroundBlue));
 
             brushComment = new SolidColorBrush(
-                        Color.FromArgb((byte)255, (byte)SingVar.CommentColordialogForegroundRed,
+                        Color.FromArgb(255, (byte)SingVar.CommentColordialogForegroundRed,
                         (byte)SingVar.CommentColordialogForegroundGreen, (byte)SingVar.CommentColordialogForegroundBlue));
             this.Background = backgroundColor;
         }
@@ -750,8 +748,6 @@ namespace PythonIDE.ColorText
             Pen pen = new Pen(Brushes.Black, 2);
             pen.DashStyle = DashStyles.Dash;
 
-            double actWidth = this.ActualWidth;
-            double actHeight = this.ActualHeight;
                                                 
             Rect recter = new Rect(0, 0, this.Width,
                             this.Height);
@@ -763,7 +759,7 @@ namespace PythonIDE.ColorText
 
             base.OnRender(dc);
             Brush brush;
-            FormattedText FormattedText;
+            FormattedText formattedText;
             double y = 0;
             this.numberOfRows = (int)(this.ActualHeight / rowHeight);
             parentColorText.setNumberofRows(lines.Length, numberOfRows);
@@ -773,11 +769,11 @@ namespace PythonIDE.ColorText
             for (int i = actualRow; i <= gesamtliste.Count; i++)
             {
                 StringList stringlist = gesamtliste[i - 1];
-                FormattedText = new FormattedText(i.ToString("000"),
+                formattedText = new FormattedText(i.ToString("000"),
                     CultureInfo.GetCultureInfo("DE-de"),
                     FlowDirection.LeftToRight, typefaceLineNumber,
                     fontsize, penLinenumber);
-                dc.DrawText(FormattedText, new Point(5, y));
+                dc.DrawText(formattedText, new Point(5, y));
 
                 double hpos = leftMargin;
                 if (stringlist.anzTabs > 0)
@@ -853,7 +849,7 @@ namespace PythonIDE.ColorText
                     }
                     else  //kein Space
                     {
-                        FormattedText = new FormattedText(
+                        formattedText = new FormattedText(
                              colorstring.sb.ToString(),
                              CultureInfo.GetCultureInfo("DE-de"),
                              FlowDirection.LeftToRight,
@@ -868,10 +864,10 @@ namespace PythonIDE.ColorText
 
                         // Clipping the run to one line at the remaining width stops long text from
                         // wrapping into the row below.
-                        FormattedText.MaxTextWidth = ActualWidth - hpos;
-                        FormattedText.MaxLineCount = 1;
-                        dc.DrawText(FormattedText, new Point(hpos, y));
-                        hpos += FormattedText.Width;
+                        formattedText.MaxTextWidth = ActualWidth - hpos;
+                        formattedText.MaxLineCount = 1;
+                        dc.DrawText(formattedText, new Point(hpos, y));
+                        hpos += formattedText.Width;
                     }
                 }
                 y += this.rowHeight;
