@@ -593,16 +593,16 @@ namespace PythonIDE
         /// </summary>
         private void mnFont_Click(object sender, RoutedEventArgs e)
         {
-            MenuItem sendant = (MenuItem)sender;
+            MenuItem menuItem = (MenuItem)sender;
             clearFontMenues(sender);
-            setFontsize(Convert.ToInt32(sendant.Tag));
+            setFontsize(Convert.ToInt32(menuItem.Tag));
         }
 
         private void mnFontEditor_Click(object sender, RoutedEventArgs e)
         {
-            MenuItem sendant = (MenuItem)sender;
+            MenuItem menuItem = (MenuItem)sender;
             clearFontEditorMenues(sender);
-            setEditorFontsize(Convert.ToInt32(sendant.Tag));
+            setEditorFontsize(Convert.ToInt32(menuItem.Tag));
         }
 
 
@@ -904,8 +904,7 @@ namespace PythonIDE
             svd.RestoreDirectory = true;
             if ((svd.ShowDialog() == true) && (edit != null))
             {
-                String filename = edit.Filename.ToLower();
-                edit.Filename = svd.FileName.ToString();
+                edit.Filename = svd.FileName;
                 edit.saveFile();
             }
         }
@@ -1106,7 +1105,7 @@ namespace PythonIDE
         {
             if (isFullscreen)
             {
-                mainMenu.Visibility = Visibility.Visible; ;
+                mainMenu.Visibility = Visibility.Visible;
                 toolBarTray1.Visibility = Visibility.Visible;
                 isFullscreen = false;
                 foreach (MyTabItem tItem in tabcontrol.Items)
@@ -1558,7 +1557,6 @@ namespace PythonIDE
 
         private void mnPython_TKinterCheckbuttonVariable_Click(object sender, RoutedEventArgs e)
         {
-            ispack();
             insertText("\t\tself.chkProperty1 = tkinter.BooleanVar()\r\n\t\tself.chkProperty1.set(True)\t# self.chkProperty1.get()\r\n\t\tself.inputui1[\"textvariable\"] = self.chkProperty1\r\n");
         }
 

@@ -31,7 +31,7 @@ namespace PythonIDE
         }
         /// <summary>
         /// The header is created and its button wired before the tab is shown, so Title and the
-        /// visibility overrides can always cast Header.
+        /// visibility overrides can always reach it.
         /// </summary>
         public MyTabItem(IDeleteTabExecuted parent, int nr)
         {
@@ -51,14 +51,14 @@ namespace PythonIDE
         {
             // WPF label content treats a single underscore as an access key marker, so each one is
             // doubled to show literally; "my_file.py" becomes "my__file.py".
-            set { ((CloseableHeader)Header).label_TabTitle.Content = value.Replace("_", "__"); }
+            set { closableTabHeader.label_TabTitle.Content = value.Replace("_", "__"); }
         }
 
         protected override void OnSelected(RoutedEventArgs e)
         {
             base.OnSelected(e);
 
-            ((CloseableHeader)Header).button_close.Visibility = Visibility.Visible;
+            closableTabHeader.button_close.Visibility = Visibility.Visible;
         }
 
         /// <summary>
@@ -67,13 +67,13 @@ namespace PythonIDE
         protected override void OnUnselected(RoutedEventArgs e)
         {
             base.OnUnselected(e);
-            ((CloseableHeader)Header).button_close.Visibility = Visibility.Hidden;
+            closableTabHeader.button_close.Visibility = Visibility.Hidden;
         }
 
         protected override void OnMouseEnter(MouseEventArgs e)
         {
             base.OnMouseEnter(e);
-            ((CloseableHeader)Header).button_close.Visibility = Visibility.Visible;
+            closableTabHeader.button_close.Visibility = Visibility.Visible;
         }
 
         protected override void OnMouseLeave(MouseEventArgs e)
@@ -82,18 +82,18 @@ namespace PythonIDE
             // The selected tab keeps its button visible after the pointer leaves.
             if (!IsSelected)
             {
-                ((CloseableHeader)Header).button_close.Visibility = Visibility.Hidden;
+                closableTabHeader.button_close.Visibility = Visibility.Hidden;
             }
         }
 
         private void button_close_MouseEnter(object sender, MouseEventArgs e)
         {
-            ((CloseableHeader)Header).button_close.Foreground = System.Windows.Media.Brushes.Red;
+            closableTabHeader.button_close.Foreground = System.Windows.Media.Brushes.Red;
         }
 
         private void button_close_MouseLeave(object sender, MouseEventArgs e)
         {
-            ((CloseableHeader)Header).button_close.Foreground = System.Windows.Media.Brushes.Black;
+            closableTabHeader.button_close.Foreground = System.Windows.Media.Brushes.Black;
         }
 
         private void button_close_Click(object sender, RoutedEventArgs e)
@@ -108,7 +108,7 @@ namespace PythonIDE
         /// </summary>
         private void label_TabTitle_SizeChanged(object sender, SizeChangedEventArgs e)
         {
-            ((CloseableHeader)Header).button_close.Margin = new Thickness(((CloseableHeader)Header).label_TabTitle.ActualWidth + (double)5, 3, 4, 0);
+            closableTabHeader.button_close.Margin = new Thickness(closableTabHeader.label_TabTitle.ActualWidth + 5, 3, 4, 0);
         }
 
 

@@ -34,7 +34,7 @@ namespace PythonIDE
             this.Close();
         }
 
-        private void Label_MouseDown(object sender, MouseButtonEventArgs e)
+        private void homepage_MouseDown(object sender, MouseButtonEventArgs e)
         {
             // Passing a URL as the file name works because .NET Framework starts processes through
             // the shell by default, so the system's default browser handles it.
@@ -44,7 +44,7 @@ namespace PythonIDE
             proc.Start();       
         }
 
-        private void Label_MouseDown_1(object sender, MouseButtonEventArgs e)
+        private void mail_MouseDown(object sender, MouseButtonEventArgs e)
         {
             Process proc = new Process();
             // The mailto scheme hands the address to whichever mail program is registered for it.

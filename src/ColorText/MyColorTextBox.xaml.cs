@@ -22,7 +22,7 @@ namespace PythonIDE.ColorText
             scrollbar.Maximum = 100; //maximum aller Zeilen
             scrollbar.Value = 1;
             mycolortextbox2 = new MyColorTextBox2(this, mytextbox);
-            colorpanel.Children.Add(mycolortextbox2);;
+            colorpanel.Children.Add(mycolortextbox2);
         }
 
         private void scrollbar_Scroll(object sender, System.Windows.Controls.Primitives.ScrollEventArgs e)
