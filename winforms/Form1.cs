@@ -310,14 +310,14 @@ namespace PythonIDE
         {
             uint width;
             // Only a non-negative whole number is accepted; any other text in the box is silently
-            // ignored. The value goes to setTabWidth2 on each editor and is not stored in
+            // ignored. The value goes to setTabStops on each editor and is not stored in
             // ConstantsVariablen, so newly opened editors do not receive it.
             if (uint.TryParse(tTabWidth.Text, out width))
             {
                 foreach (Form child in MdiChildren)
                 {
                     WEditor f = (WEditor)child;
-                    f.setTabWidth2(width);
+                    f.setTabStops(width);
                 }
             }
         }

@@ -155,15 +155,10 @@ namespace PythonIDE
         /// Unlike setTabWidth, the value goes to the control unchanged as dialog template units,
         /// and the font is not taken into account.
         /// </summary>
-        public void setTabWidth2(UInt32 tabWidth)
+        public void setTabStops(UInt32 tabWidth)
         {
-            int[] stops;
-            using (Graphics g = editor.CreateGraphics())
-            {
-                float charWidth = g.MeasureString("m", editor.Font).Width;
-                stops = new int[] { (int)tabWidth };
-            }
-            
+            int[] stops = new int[] { (int)tabWidth };
+
             SendMessage(this.editor.Handle, EM_SETTABSTOPS, new IntPtr(1), ref stops[0]);
             editor.Invalidate();
         }
@@ -236,17 +231,17 @@ namespace PythonIDE
 
         private void setCursor()
         {
-            int position1 = editor.GetFirstCharIndexOfCurrentLine();
+            int lineStart = editor.GetFirstCharIndexOfCurrentLine();
             // The line number comes from Basis.getLinenr, counted over the full text up to the
             // start of the current line.
-            int linenr = Basis.getLinenr(position1, editor.Text );
+            int linenr = Basis.getLinenr(lineStart, editor.Text );
 
             // Example: the line starts at index 40 and SelectionStart is 43, so the column is 43 -
             // 40 + 1 = 4.
-            int position2 = editor.SelectionStart - position1 + 1;
+            int column = editor.SelectionStart - lineStart + 1;
 
             lRow.Text = "Zl: " + linenr;
-            lColumn.Text = "Sp: " + position2;
+            lColumn.Text = "Sp: " + column;
 
         }
 
