@@ -16,8 +16,7 @@ namespace PythonIDE.ColorText
         private String dialogname = "WShowColorText";
         private IParentColorText parentColor;
 
-        // font names
-        private static readonly string fontname1 = "Courier New";
+        // font name
         private static readonly string fontname = "Consolas";
         
         private Typeface typefaceNormal = new Typeface(new FontFamily(fontname), FontStyles.Normal, FontWeights.Normal, FontStretches.Normal);
